@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace SF3Edit
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Both calls must run before the first window is created; drag and drop relies on
+            // STAThread.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
+        }
+    }
+}
