@@ -322,5 +322,576 @@ namespace SF3Edit
             stores = new frmStores();
             stores.ShowDialog();
         }
+
+        private void nudLevel_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Level = (int)nudLevel.Value;
+            }
+        }
+
+        private void nudExp_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Exp = (int)nudExp.Value;
+            }
+        }
+
+        private void nudMaxHP_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.MaxHP = (int)nudMaxHP.Value;
+            }
+        }
+
+        private void nudCurrentHP_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.CurrentHP = (int)nudCurrentHP.Value;
+            }
+        }
+
+        private void nudMaxMP_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.MaxMP = (int)nudMaxMP.Value;
+            }
+        }
+
+        private void nudCurrentMP_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.CurrentMP = (int)nudCurrentMP.Value;
+            }
+        }
+
+        private void nudAttack_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Attack = (int)nudAttack.Value;
+            }
+        }
+
+        private void nudDefense_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Defense = (int)nudDefense.Value;
+            }
+        }
+
+        private void nudAgility_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Agility = (int)nudAgility.Value;
+            }
+        }
+
+        private void nudMove_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Move = (int)nudMove.Value;
+            }
+        }
+
+        private void nudLuck_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Luck = (int)nudLuck.Value;
+            }
+        }
+
+        private void nudFire_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Fire = (int)nudFire.Value;
+            }
+        }
+
+        private void nudIce_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Ice = (int)nudIce.Value;
+            }
+        }
+
+        private void nudSpark_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Spark = (int)nudSpark.Value;
+            }
+        }
+
+        private void nudWind_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Wind = (int)nudWind.Value;
+            }
+        }
+
+        private void nudLight_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Light = (int)nudLight.Value;
+            }
+        }
+
+        private void nudDark_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Dark = (int)nudDark.Value;
+            }
+        }
+
+        private void nudEarth_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Earth = (int)nudEarth.Value;
+            }
+        }
+
+        private void nudKills_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Kills = (int)nudKills.Value;
+            }
+        }
+
+        private void nudLosses_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Losses = (int)nudLosses.Value;
+            }
+        }
+
+        private void nudWeapon1_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponLevel1 = (int)nudWeapon1.Value;
+            }
+        }
+
+        private void nudWeapon2_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponLevel2 = (int)nudWeapon2.Value;
+            }
+        }
+
+        private void nudWeapon3_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponLevel3 = (int)nudWeapon3.Value;
+            }
+        }
+
+        private void nudWeapon4_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponLevel4 = (int)nudWeapon4.Value;
+            }
+        }
+
+        private void nudWeaponExp1_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponExp1 = (int)nudWeaponExp1.Value;
+            }
+        }
+
+        private void nudWeaponExp2_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponExp2 = (int)nudWeaponExp2.Value;
+            }
+        }
+
+        private void nudWeaponExp3_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponExp3 = (int)nudWeaponExp3.Value;
+            }
+        }
+
+        private void nudWeaponExp4_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.WeaponExp4 = (int)nudWeaponExp4.Value;
+            }
+        }
+
+        private void cmbGender_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Gender = cmbGender.SelectedIndex + 1;
+            }
+        }
+
+        private void cmbControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.ControlType = cmbControl.SelectedIndex;
+            }
+        }
+
+        private void cmbItem1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Item1 = (Item)cmbItem1.SelectedItem;
+            }
+        }
+
+        private void chkItem1Broken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.ItemSlot1Broken = chkItem1Broken.Checked;
+            }
+        }
+
+        private void cmbItem2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Item2 = (Item)cmbItem2.SelectedItem;
+            }
+        }
+
+        private void chkItem2Broken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.ItemSlot2Broken = chkItem2Broken.Checked;
+            }
+        }
+
+        private void cmbItem3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Item3 = (Item)cmbItem3.SelectedItem;
+            }
+        }
+
+        private void chkItem3Broken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.ItemSlot3Broken = chkItem3Broken.Checked;
+            }
+        }
+
+        private void cmbItem4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Item4 = (Item)cmbItem4.SelectedItem;
+            }
+        }
+
+        private void chkItem4Broken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.ItemSlot4Broken = chkItem4Broken.Checked;
+            }
+        }
+
+        private void chkWeaponBroken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.EquippedWeaponBroken = chkWeaponBroken.Checked;
+            }
+        }
+
+        private void chkAccessoryBroken_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.EquippedAccessoryBroken = chkAccessoryBroken.Checked;
+            }
+        }
+
+        private void chkCurse_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Cursed = chkCurse.Checked;
+            }
+        }
+
+        private void chkPoison_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Poisoned = chkPoison.Checked;
+            }
+        }
+
+        private void chkParalyze_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Paralyzed = chkParalyze.Checked;
+            }
+        }
+
+        private void chkSleep_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Asleep = chkSleep.Checked;
+            }
+        }
+
+        private void chkConfuse_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Confused = chkConfuse.Checked;
+            }
+        }
+
+        private void chkIllusion_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Illusion = chkIllusion.Checked;
+            }
+        }
+
+        private void chkSilence_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Silenced = chkSilence.Checked;
+            }
+        }
+
+        private void chkBerserk_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Berserk = chkBerserk.Checked;
+            }
+        }
+
+        private void chkCharm_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Charmed = chkCharm.Checked;
+            }
+        }
+
+        private void chkFrozen_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Frozen = chkFrozen.Checked;
+            }
+        }
+
+        private void nudGold_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                Misc.Gold = (int)nudGold.Value;
+            }
+        }
+
+        private void nudTime_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                Misc.setTime((int)nudHours.Value, (int)nudMinutes.Value, (int)nudSeconds.Value);
+            }
+        }
+
+        private void cmbWeaponType1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The weapon lists and the equipped weapon depend on the weapon types, so the
+                // member is shown again.
+                character.WeaponType1 = (WeaponType)cmbWeaponType1.SelectedItem;
+                loadCharacter(cmbCharacters.SelectedIndex);
+            }
+        }
+
+        private void cmbWeaponType2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The weapon lists and the equipped weapon depend on the weapon types, so the
+                // member is shown again.
+                character.WeaponType2 = (WeaponType)cmbWeaponType2.SelectedItem;
+                loadCharacter(cmbCharacters.SelectedIndex);
+            }
+        }
+
+        private void cmbWeaponType3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The weapon lists and the equipped weapon depend on the weapon types, so the
+                // member is shown again.
+                character.WeaponType3 = (WeaponType)cmbWeaponType3.SelectedItem;
+                loadCharacter(cmbCharacters.SelectedIndex);
+            }
+        }
+
+        private void cmbWeaponType4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The weapon lists and the equipped weapon depend on the weapon types, so the
+                // member is shown again.
+                character.WeaponType4 = (WeaponType)cmbWeaponType4.SelectedItem;
+                loadCharacter(cmbCharacters.SelectedIndex);
+            }
+        }
+
+        private void cmbClass_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Class = (CharacterClass)cmbClass.SelectedItem;
+                pcbFace.Image = character.Class.Face;
+                nudLevel.Maximum = (character.Promotion == 0 ? 20 : 99);
+            }
+        }
+
+        private void cmbEquippedWeapon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Weapon = (Item)cmbEquippedWeapon.SelectedItem;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
+                loadCharacterWeaponSpell();
+            }
+        }
+
+        private void cmbEquippedAccessory_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                character.Accessory = (Item)cmbEquippedAccessory.SelectedItem;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
+            }
+        }
+
+        private void cmbWeapon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The chosen weapon type picks the weapon slot whose specials are shown.
+                WeaponType[] types = { character.WeaponType1, character.WeaponType2, character.WeaponType3, character.WeaponType4 };
+                PauseWrite = true;
+                loadCharacterSpecials(Array.IndexOf(types, cmbWeapon.SelectedItem) + 1);
+                PauseWrite = false;
+            }
+        }
+
+        private void cmbSpecial_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (PauseWrite)
+                return;
+            Special special = (Special)((ComboBox)sender).SelectedItem;
+            int number = (sender == cmbSpecial1 ? 1 : (sender == cmbSpecial2 ? 2 : 3));
+            switch (CurrentWeapon * 10 + number)
+            {
+                case 11: character.Weapon1Special1 = special; break;
+                case 12: character.Weapon1Special2 = special; break;
+                case 13: character.Weapon1Special3 = special; break;
+                case 21: character.Weapon2Special1 = special; break;
+                case 22: character.Weapon2Special2 = special; break;
+                case 23: character.Weapon2Special3 = special; break;
+                case 31: character.Weapon3Special1 = special; break;
+                case 32: character.Weapon3Special2 = special; break;
+                case 33: character.Weapon3Special3 = special; break;
+                case 41: character.Weapon4Special1 = special; break;
+                case 42: character.Weapon4Special2 = special; break;
+                case 43: character.Weapon4Special3 = special; break;
+            }
+        }
+
+        private void friendshipvalue_ValueChanged(object sender, EventArgs e)
+        {
+            if (!PauseWrite)
+            {
+                // The shown member is skipped in the list, so the boxes from its index on stand for
+                // the next member.
+                int other = Array.IndexOf(friendshipvalues, sender);
+                if (other >= character.Index)
+                {
+                    other++;
+                }
+                character.Friendship(Characters.get(other), (int)((NumericUpDown)sender).Value);
+            }
+        }
+
+        private void chkAutoAssign_CheckedChanged(object sender, EventArgs e)
+        {
+            Preferences.autoAssignSpecials = chkAutoAssign.Checked;
+        }
+
+        private void preferencesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmPreferences(this).ShowDialog();
+        }
+
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog fileDialog = new SaveFileDialog();
+            fileDialog.FileName = Path.GetFileName(CurrentFile.filename);
+
+            if (fileDialog.ShowDialog() == DialogResult.OK)
+            {
+                CurrentFile.exportHookBackup(fileDialog.FileName);
+            }
+        }
+
+        public void loadCharacterWeaponSpell()
+        {
+            Item weapon = character.Weapon;
+            lblWeaponSpell.Text = "Weapon Spell: " + weapon.Spell.Name + " Level " + Items.getItemSpellLevel(weapon, character)
+                + ", Bonus " + Items.getWeaponSpellBonus(weapon, character) + "%";
+        }
     }
 }

@@ -15,6 +15,22 @@ namespace SF3Edit
 		private ToolTip itemtooltip = new ToolTip();
 
         private ToolTip tooltip = new ToolTip();
+        public bool initialised = false;
+        private bool PauseWrite = false;
+        private Character character;
+        private Label[] friendshiplabels;
+        private NumericUpDown[] friendshipvalues;
+        private Item[] weapons;
+        private Item[] accessories;
+        private frmOpenFile openfile;
+        private frmSaveFile savefile;
+        private frmForceEditor roster;
+        private frmHeadquarters headquarters;
+        private frmFlags flags;
+        private frmAbout about;
+        private frmNPCs npcs;
+        private frmBattle battle;
+        private frmStores stores;
 		public frmMain()
 		{
 			//
@@ -40,6 +56,7 @@ namespace SF3Edit
 			{
 				this.Width += 180;
 				txtExtra.Visible = true;
+				DumpStrings.dumpForm(this);
 			}
 
 			cmbCharacters.DisplayMember = "Name";
@@ -216,6 +233,7 @@ namespace SF3Edit
 			cmbSpell1.Items.AddRange(tempSpells);
 			cmbSpell2.Items.AddRange(tempSpells);
 			cmbSpell3.Items.AddRange(tempSpells);
+			cmbSpell4.Items.AddRange(tempSpells);
 
 			cmbSpecial1.Items.Clear();
 			cmbSpecial2.Items.Clear();
@@ -240,6 +258,7 @@ namespace SF3Edit
 			cmbMoveType.Items.Clear();
 			cmbMoveType.Items.AddRange(MovementTypes.getMovementTypeList());
 
+			PauseWrite = true;
 			int[] time = Misc.getTime();
 
 			nudHours.Value = time[0];
@@ -248,6 +267,7 @@ namespace SF3Edit
 
 			int gold = Misc.Gold;
 			nudGold.Value = (gold < 999999 ? gold : 999999);
+			PauseWrite = false;
 			cmbDifficulty.SelectedIndex = Misc.Difficulty;
 
 			cmbLocation.Items.Clear();
@@ -286,6 +306,7 @@ namespace SF3Edit
 				friendshipvalues[i].Location = new Point(120, 10 + (i * 25));
 				friendshipvalues[i].Maximum = 45;
 				friendshipvalues[i].Minimum = 0;
+				friendshipvalues[i].ValueChanged += friendshipvalue_ValueChanged;
                 tooltip.SetToolTip(friendshipvalues[i], "Characters' Friendship Values\r\n0-9 = Ally, 10-19 = Partner, 20-29 = Friend, 30-44 = Trusted, 45 = Soulmate\r\nRight Click to quickly set all values at once");
                 tooltip.SetToolTip(friendshiplabels[i], "Characters' Friendship Values\r\n0-9 = Ally, 10-19 = Partner, 20-29 = Friend, 30-44 = Trusted, 45 = Soulmate\r\nRight Click to quickly set all values at once");
 			}
@@ -552,23 +573,34 @@ namespace SF3Edit
 			cmbSpell1.SelectedItem = character.Spell1;
 			cmbSpell2.SelectedItem = character.Spell2;
 			cmbSpell3.SelectedItem = character.Spell3;
+			cmbSpell4.SelectedItem = character.Spell4;
 
 			nudSpellLevel1.Minimum = (character.Spell1.MaxLevel == 0 ? 0 : 1);
 			nudSpellLevel2.Minimum = (character.Spell2.MaxLevel == 0 ? 0 : 1);
 			nudSpellLevel3.Minimum = (character.Spell3.MaxLevel == 0 ? 0 : 1);
+			nudSpellLevel4.Minimum = (character.Spell4.MaxLevel == 0 ? 0 : 1);
 
 			nudSpellLevel1.Maximum = character.Spell1.MaxLevel;
 			nudSpellLevel2.Maximum = character.Spell2.MaxLevel;
 			nudSpellLevel3.Maximum = character.Spell3.MaxLevel;
+			nudSpellLevel4.Maximum = character.Spell4.MaxLevel;
 
 			nudSpellLevel1.Value = character.Spell1Level;
 			nudSpellLevel2.Value = character.Spell2Level;
 			nudSpellLevel3.Value = character.Spell3Level;
+			nudSpellLevel4.Value = character.Spell4Level;
 
-			nudWeapon1.Value = character.WeaponLevel1;
-			nudWeapon2.Value = character.WeaponLevel2;
-			nudWeapon3.Value = character.WeaponLevel3;
-			nudWeapon4.Value = character.WeaponLevel4;
+			// Weapon level 3 is open to unpromoted members only with allowWeaponLevel3.
+			int weaponLevelMax = (Preferences.allowWeaponLevel3 || character.Promotion > 0 ? 3 : 2);
+			nudWeapon1.Maximum = weaponLevelMax;
+			nudWeapon2.Maximum = weaponLevelMax;
+			nudWeapon3.Maximum = weaponLevelMax;
+			nudWeapon4.Maximum = weaponLevelMax;
+
+			nudWeapon1.Value = Math.Min(character.WeaponLevel1, weaponLevelMax);
+			nudWeapon2.Value = Math.Min(character.WeaponLevel2, weaponLevelMax);
+			nudWeapon3.Value = Math.Min(character.WeaponLevel3, weaponLevelMax);
+			nudWeapon4.Value = Math.Min(character.WeaponLevel4, weaponLevelMax);
 
 			nudWeaponExp1.Value = character.WeaponExp1;
 			nudWeaponExp2.Value = character.WeaponExp2;

@@ -1599,11 +1599,11 @@ namespace SF3Edit.Classes
             {
                 if (value)
                 {
-                    CurrentFile.setByte(DeadLocation, 0);
+                    CurrentFile.setByte(DeadLocation, 1);
                 }
                 else
                 {
-                    CurrentFile.setByte(DeadLocation, 1);
+                    CurrentFile.setByte(DeadLocation, 0);
                 }
             }
         }

@@ -179,6 +179,25 @@ namespace SF3Edit.Classes {
         /// </summary>
         public string TypeCode { get { return typename; } }
 
+        // Effect codes: the stat that an item raises by its EffectValue.
+        private const int ATTACK = 1, DEFENSE = 2, AGILITY = 3, MOVE = 4, LUCK = 5, CRITICAL = 6,
+            COUNTER = 7, HPREGEN = 8, MPREGEN = 9;
+
+        public int Attack { get { return effect == ATTACK ? effectvalue : 0; } }
+        public int Defense { get { return effect == DEFENSE ? effectvalue : 0; } }
+        public int Agility { get { return effect == AGILITY ? effectvalue : 0; } }
+        public int Move { get { return effect == MOVE ? effectvalue : 0; } }
+        public int Luck { get { return effect == LUCK ? effectvalue : 0; } }
+        public int Critical { get { return effect == CRITICAL ? effectvalue : 0; } }
+        public int Counter { get { return effect == COUNTER ? effectvalue : 0; } }
+        public int HPRegen { get { return effect == HPREGEN ? effectvalue : 0; } }
+        public int MPRegen { get { return effect == MPREGEN ? effectvalue : 0; } }
+
+        /// <summary>
+        /// Gets the special attack that the weapon gives, from its secondary effect.
+        /// </summary>
+        public Special SpecialAttack { get { return Specials.getSpecial(SecondaryEffect); } }
+
         /// <summary>
         /// Gets the value of earth resistance.
         /// </summary>
