@@ -15,60 +15,29 @@ namespace SF3Edit
 
         private void InitializeComponent()
         {
-            this.lblName = new System.Windows.Forms.Label();
-            this.lblType = new System.Windows.Forms.Label();
-            this.lblAI = new System.Windows.Forms.Label();
             this.flwNPCs = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             // 
-            // lblName
-            // 
-            this.lblName.Location = new System.Drawing.Point(12, 9);
-            this.lblName.Name = "lblName";
-            this.lblName.Size = new System.Drawing.Size(110, 18);
-            this.lblName.TabIndex = 0;
-            this.lblName.Text = "Name";
-            // 
-            // lblType
-            // 
-            this.lblType.Location = new System.Drawing.Point(127, 9);
-            this.lblType.Name = "lblType";
-            this.lblType.Size = new System.Drawing.Size(160, 18);
-            this.lblType.TabIndex = 1;
-            this.lblType.Text = "NPC Type";
-            // 
-            // lblAI
-            // 
-            this.lblAI.Location = new System.Drawing.Point(297, 9);
-            this.lblAI.Name = "lblAI";
-            this.lblAI.Size = new System.Drawing.Size(140, 18);
-            this.lblAI.TabIndex = 2;
-            this.lblAI.Text = "AI Type";
-            // 
             // flwNPCs
             // 
-            this.flwNPCs.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
             this.flwNPCs.AutoScroll = true;
+            this.flwNPCs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flwNPCs.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flwNPCs.Location = new System.Drawing.Point(9, 30);
+            this.flwNPCs.Location = new System.Drawing.Point(0, 0);
             this.flwNPCs.Name = "flwNPCs";
-            this.flwNPCs.Size = new System.Drawing.Size(464, 380);
-            this.flwNPCs.TabIndex = 3;
+            this.flwNPCs.Padding = new System.Windows.Forms.Padding(6);
+            this.flwNPCs.Size = new System.Drawing.Size(474, 411);
+            this.flwNPCs.TabIndex = 0;
             this.flwNPCs.WrapContents = false;
             // 
             // frmNPCs
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(482, 418);
+            this.ClientSize = new System.Drawing.Size(474, 411);
             this.Controls.Add(this.flwNPCs);
-            this.Controls.Add(this.lblAI);
-            this.Controls.Add(this.lblType);
-            this.Controls.Add(this.lblName);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(498, 200);
+            this.MinimumSize = new System.Drawing.Size(490, 200);
             this.Name = "frmNPCs";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
@@ -76,9 +45,6 @@ namespace SF3Edit
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Label lblName;
-        private System.Windows.Forms.Label lblType;
-        private System.Windows.Forms.Label lblAI;
         private System.Windows.Forms.FlowLayoutPanel flwNPCs;
     }
 }

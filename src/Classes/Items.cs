@@ -297,7 +297,7 @@ namespace SF3Edit.Classes {
             if (value == 0x54 || value == 0x55 || value == 0x56 || value == 0x57 || value == 0x58 || value == 0x59
                 || value == 0x5a || value == 0x5b || value == 0x5c || value == 0x5d || value == 0x5e || value == 0x5f
                 || value == 0x60 || value == 0x61 || value == 0x62 || value == 0x63 || value == 0x64 || value == 0x65
-                || value == 0x66 || value == 0x67 || value == 0xf3 || value == 0x11e)
+                || value == 0x66 || value == 0x67 || value == 0xf3 || value == 0x11e || value == 0x128)
                 return true;
             return false;
         }

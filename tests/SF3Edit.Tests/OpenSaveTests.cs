@@ -19,11 +19,122 @@ namespace SF3Edit.Tests
             Assert.Equal(scenario, CurrentFile.scenario);
             Assert.Equal(members, form.cmbCharacters.Items.Count);
             Assert.Equal("Member 0", TestSave.Get<TextBox>(form, "txtName").Text);
+            Assert.Equal(1, TestSave.Get<NumericUpDown>(form, "nudLevel").Value);
             Assert.Equal(1234, TestSave.Get<NumericUpDown>(form, "nudGold").Value);
             Assert.Equal("Town", ((Location)TestSave.Get<ComboBox>(form, "cmbLocation").SelectedItem).Name);
+            Assert.NotNull(TestSave.Get<PictureBox>(form, "pcbFace").Image);
             Assert.True(TestSave.Get<NumericUpDown>(form, "nudLevel").Enabled);
             Assert.Equal(scenario == 2 || scenario == 3, TestSave.Get<ToolStripMenuItem>(form, "nPCsToolStripMenuItem").Enabled);
             Assert.Equal(scenario < 4, TestSave.Get<ToolStripMenuItem>(form, "forceRosterToolStripMenuItem2").Enabled);
+        }
+
+        [Fact]
+        public void FileOfAnotherSizeIsRefused()
+        {
+            string path = TestSave.Write(new byte[1000], 1);
+            File.WriteAllBytes(path, new byte[] { 0x54, 1, 2, 3 });
+            Assert.Equal(0, CurrentFile.loadFile(path));
+        }
+
+        [Fact]
+        public void DroppedSaveOpens()
+        {
+            frmMain form = new frmMain();
+            string path = TestSave.Write(TestSave.Raw(2), 2);
+            DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
+            TestSave.Call(form, "frmMain_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+            Assert.True(form.initialised);
+            Assert.Equal(40, form.cmbCharacters.Items.Count);
+        }
+
+        [Fact]
+        public void AutoLoadOpensLastFileAtStart()
+        {
+            string path = TestSave.Write(TestSave.Raw(1), 1);
+            File.WriteAllLines("config.ini", new string[] { "AutoLoad = True", "LastFile = " + path });
+            try
+            {
+                frmMain form = new frmMain();
+                TestSave.Call(form, "frmMain_Shown", form, System.EventArgs.Empty);
+                Assert.True(form.initialised);
+                Assert.Equal("Member 0", TestSave.Get<TextBox>(form, "txtName").Text);
+            }
+            finally
+            {
+                File.Delete("config.ini");
+                Preferences.autoLoad = false;
+                Preferences.lastFile = "";
+            }
+        }
+
+        [Fact]
+        public void QuickLoadRereadsTheSaveAndChoosingAMemberShowsIt()
+        {
+            byte[] data = TestSave.Raw(3);
+            string path = TestSave.Write(data, 3);
+            frmMain form = TestSave.Open(path);
+            form.cmbCharacters.SelectedIndex = 5;
+            Assert.Equal("Member 5", TestSave.Get<TextBox>(form, "txtName").Text);
+
+            data[TestSave.RecordStart(3, 0) + 0x13] = 9;
+            File.WriteAllBytes(path, data);
+            TestSave.Call(form, "quickLoadToolStripMenuItem_Click", form, System.EventArgs.Empty);
+            Assert.Equal(0, form.cmbCharacters.SelectedIndex);
+            Assert.Equal(9, TestSave.Get<NumericUpDown>(form, "nudLevel").Value);
+        }
+
+        [Fact]
+        public void MedionAndJaneGrowTheirScenariosLists()
+        {
+            try
+            {
+                Preferences.allowMedion = true;
+                Preferences.allowJane = true;
+                Assert.Equal(21, TestSave.Open(TestSave.Write(TestSave.Raw(1), 1)).cmbCharacters.Items.Count);
+                Assert.Equal(60, TestSave.Open(TestSave.Write(TestSave.Raw(3), 3)).cmbCharacters.Items.Count);
+                Assert.Equal("Soldier", Characters.get(59).Class.Name);
+            }
+            finally
+            {
+                Preferences.allowMedion = false;
+                Preferences.allowJane = false;
+            }
+        }
+
+        [Fact]
+        public void UnknownIdsFallBack()
+        {
+            TestSave.Open(TestSave.Write(TestSave.Raw(1), 1));
+            Assert.Equal(0, Specials.getSpecial(200).Value);
+            Assert.Equal(0, MagicTypes.getMagicType(200).Value);
+            Assert.Equal(1, MovementTypes.getMovementType(99).Value);
+            Assert.Equal(0, Items.getItem(0x200).Value);
+            Assert.Equal(0, Spells.getSpell(40).Value);
+            Assert.Equal(0, Locations.getLocation(0x99).Value);
+            Assert.Equal(0, WeaponTypes.getWeaponType(0x99).Value);
+        }
+
+        [Fact]
+        public void RecordBytesReadAsBrokenItemsPromotionAndResistance()
+        {
+            byte[] data = TestSave.Raw(3);
+            int start = TestSave.RecordStart(3, 0);
+            data[start + 0x30] = 0x40; data[start + 0x31] = 0x54;
+            data[start + 0x78] = 0x42;
+            data[start + 0x1D] = 246;
+            start = TestSave.RecordStart(3, 1);
+            data[start + 0x78] = 0x10;
+            frmMain form = TestSave.Open(TestSave.Write(data, 3));
+
+            Assert.True(TestSave.Get<CheckBox>(form, "chkItem1Broken").Checked);
+            Assert.Equal(0x54, ((Item)TestSave.Get<ComboBox>(form, "cmbItem1").SelectedItem).Value);
+            Assert.Same(Characters.get(0).Classes[2], TestSave.Get<ComboBox>(form, "cmbClass").SelectedItem);
+            Assert.Equal(-10, TestSave.Get<NumericUpDown>(form, "nudFire").Value);
+            Assert.Equal(1, Characters.get(1).Promotion);
+            Assert.Equal(0, Characters.get(2).Promotion);
+
+            Characters.get(0).Item1 = Items.getItem(0x55);
+            Assert.Equal(0x4055, CurrentFile.getWord(TestSave.RecordStart(3, 0) + 0x30));
         }
     }
 }
