@@ -1164,6 +1164,7 @@ namespace SF3Edit
             // chkWeaponBroken
             // 
             this.chkWeaponBroken.AutoSize = true;
+            this.chkWeaponBroken.Enabled = false;
             this.chkWeaponBroken.Location = new System.Drawing.Point(268, 22);
             this.chkWeaponBroken.Name = "chkWeaponBroken";
             this.chkWeaponBroken.Text = "Broken";
@@ -1191,6 +1192,7 @@ namespace SF3Edit
             // chkAccessoryBroken
             // 
             this.chkAccessoryBroken.AutoSize = true;
+            this.chkAccessoryBroken.Enabled = false;
             this.chkAccessoryBroken.Location = new System.Drawing.Point(268, 49);
             this.chkAccessoryBroken.Name = "chkAccessoryBroken";
             this.chkAccessoryBroken.Text = "Broken";
@@ -1218,6 +1220,7 @@ namespace SF3Edit
             // chkItem1Broken
             // 
             this.chkItem1Broken.AutoSize = true;
+            this.chkItem1Broken.Enabled = false;
             this.chkItem1Broken.Location = new System.Drawing.Point(268, 76);
             this.chkItem1Broken.Name = "chkItem1Broken";
             this.chkItem1Broken.Text = "Broken";
@@ -1245,6 +1248,7 @@ namespace SF3Edit
             // chkItem2Broken
             // 
             this.chkItem2Broken.AutoSize = true;
+            this.chkItem2Broken.Enabled = false;
             this.chkItem2Broken.Location = new System.Drawing.Point(268, 103);
             this.chkItem2Broken.Name = "chkItem2Broken";
             this.chkItem2Broken.Text = "Broken";
@@ -1272,6 +1276,7 @@ namespace SF3Edit
             // chkItem3Broken
             // 
             this.chkItem3Broken.AutoSize = true;
+            this.chkItem3Broken.Enabled = false;
             this.chkItem3Broken.Location = new System.Drawing.Point(268, 130);
             this.chkItem3Broken.Name = "chkItem3Broken";
             this.chkItem3Broken.Text = "Broken";
@@ -1299,6 +1304,7 @@ namespace SF3Edit
             // chkItem4Broken
             // 
             this.chkItem4Broken.AutoSize = true;
+            this.chkItem4Broken.Enabled = false;
             this.chkItem4Broken.Location = new System.Drawing.Point(268, 157);
             this.chkItem4Broken.Name = "chkItem4Broken";
             this.chkItem4Broken.Text = "Broken";
@@ -1353,6 +1359,7 @@ namespace SF3Edit
             // 
             // nudWeapon1
             // 
+            this.nudWeapon1.Enabled = false;
             this.nudWeapon1.Location = new System.Drawing.Point(185, 30);
             this.nudWeapon1.Name = "nudWeapon1";
             this.nudWeapon1.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
@@ -1362,6 +1369,7 @@ namespace SF3Edit
             // 
             // nudWeaponExp1
             // 
+            this.nudWeaponExp1.Enabled = false;
             this.nudWeaponExp1.Location = new System.Drawing.Point(250, 30);
             this.nudWeaponExp1.Name = "nudWeaponExp1";
             this.nudWeaponExp1.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
@@ -1382,6 +1390,7 @@ namespace SF3Edit
             // 
             // nudWeapon2
             // 
+            this.nudWeapon2.Enabled = false;
             this.nudWeapon2.Location = new System.Drawing.Point(185, 57);
             this.nudWeapon2.Name = "nudWeapon2";
             this.nudWeapon2.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
@@ -1391,6 +1400,7 @@ namespace SF3Edit
             // 
             // nudWeaponExp2
             // 
+            this.nudWeaponExp2.Enabled = false;
             this.nudWeaponExp2.Location = new System.Drawing.Point(250, 57);
             this.nudWeaponExp2.Name = "nudWeaponExp2";
             this.nudWeaponExp2.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
@@ -1411,6 +1421,7 @@ namespace SF3Edit
             // 
             // nudWeapon3
             // 
+            this.nudWeapon3.Enabled = false;
             this.nudWeapon3.Location = new System.Drawing.Point(185, 84);
             this.nudWeapon3.Name = "nudWeapon3";
             this.nudWeapon3.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
@@ -1420,6 +1431,7 @@ namespace SF3Edit
             // 
             // nudWeaponExp3
             // 
+            this.nudWeaponExp3.Enabled = false;
             this.nudWeaponExp3.Location = new System.Drawing.Point(250, 84);
             this.nudWeaponExp3.Name = "nudWeaponExp3";
             this.nudWeaponExp3.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
@@ -1440,6 +1452,7 @@ namespace SF3Edit
             // 
             // nudWeapon4
             // 
+            this.nudWeapon4.Enabled = false;
             this.nudWeapon4.Location = new System.Drawing.Point(185, 111);
             this.nudWeapon4.Name = "nudWeapon4";
             this.nudWeapon4.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
@@ -1449,6 +1462,7 @@ namespace SF3Edit
             // 
             // nudWeaponExp4
             // 
+            this.nudWeaponExp4.Enabled = false;
             this.nudWeaponExp4.Location = new System.Drawing.Point(250, 111);
             this.nudWeaponExp4.Name = "nudWeaponExp4";
             this.nudWeaponExp4.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });

@@ -390,6 +390,15 @@ namespace SF3Edit
 			cmbWeaponType3.Enabled = true;
 			cmbWeaponType4.Enabled = true;
 
+			nudWeapon1.Enabled = true;
+			nudWeapon2.Enabled = true;
+			nudWeapon3.Enabled = true;
+			nudWeapon4.Enabled = true;
+			nudWeaponExp1.Enabled = true;
+			nudWeaponExp2.Enabled = true;
+			nudWeaponExp3.Enabled = true;
+			nudWeaponExp4.Enabled = true;
+
 			cmbSpecial1.Enabled = true;
 			cmbSpecial2.Enabled = true;
 			cmbSpecial3.Enabled = true;
@@ -402,6 +411,12 @@ namespace SF3Edit
 
 			cmbEquippedAccessory.Enabled = true;
 			cmbEquippedWeapon.Enabled = true;
+			chkWeaponBroken.Enabled = true;
+			chkAccessoryBroken.Enabled = true;
+			chkItem1Broken.Enabled = true;
+			chkItem2Broken.Enabled = true;
+			chkItem3Broken.Enabled = true;
+			chkItem4Broken.Enabled = true;
 
 			cmbCharacters.Enabled = true;
 
