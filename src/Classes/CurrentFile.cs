@@ -96,10 +96,10 @@ namespace SF3Edit.Classes
             data[14] = 0xff;
             data[15] = 0xff;
 
-            // Walk the list of block numbers until a zero entry ends it. Each entry is 4 bytes
-            // with the block number in bytes 1 and 3, and the 8-byte header at each block start is
-            // skipped.
-            stream.Seek((blocksize * (save.Block - 1)) + 70, SeekOrigin.Begin);
+            // Walk the list of block numbers, which follows the 34 header bytes, until a zero entry
+            // ends it. Each entry is 4 bytes with the block number in bytes 1 and 3, and the 8-byte
+            // header at each block start is skipped.
+            stream.Seek((blocksize * (save.Block - 1)) + 68, SeekOrigin.Begin);
             temparr = new byte[4];
             do
             {
@@ -109,10 +109,10 @@ namespace SF3Edit.Classes
                 tempdata = ((temparr[1] * 256) + temparr[3]);
             } while (tempdata != 0x00);
 
-            dataloc = 17;
+            dataloc = 16;
             temparr = new byte[2];
 
-            // Copies every second byte from index 17 on. The loop stops only when dataloc passes
+            // Copies every second byte from index 16 on. The loop stops only when dataloc passes
             // the end of data and the resulting exception is caught.
             try
             {

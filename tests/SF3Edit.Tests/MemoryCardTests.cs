@@ -43,13 +43,13 @@ namespace SF3Edit.Tests
         }
 
         /// <summary>
-        /// A raw save with a play time, a known location and members 0 and 1 in the force.
+        /// A raw save with a play time, byte 16 set and members 0 and 1 in the force.
         /// </summary>
         private static byte[] Raw(int scenario)
         {
             byte[] data = TestSave.Raw(scenario);
+            data[16] = 1;
             data[0x23] = 0x60;
-            data[0x2D] = 1;
             data[0x1BC] = 0x11;
             return data;
         }
