@@ -96,6 +96,28 @@ namespace SF3Edit.Tests
         }
 
         [Fact]
+        public void StatsAndSpecialsBoxesSetTheirPreferences()
+        {
+            byte[] data = TestSave.Raw(1);
+            data[TestSave.RecordStart(1, 0) + 0x14] = 20;
+            data[TestSave.RecordStart(1, 0) + 0x2F] = 0x01;
+            frmMain form = TestSave.Open(TestSave.Write(data, 1));
+            try
+            {
+                Assert.Equal(25, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
+                TestSave.Get<CheckBox>(form, "chkEquippedStats").Checked = false;
+                TestSave.Get<CheckBox>(form, "chkAutoAssign").Checked = false;
+                Assert.False(Preferences.autoAssignSpecials);
+                Assert.Equal(20, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
+            }
+            finally
+            {
+                Preferences.useEquippedStats = true;
+                Preferences.autoAssignSpecials = true;
+            }
+        }
+
+        [Fact]
         public void DebuggingWidensTheWindowAndDumpsItsTexts()
         {
             try
