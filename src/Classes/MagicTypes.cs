@@ -65,7 +65,7 @@ namespace SF3Edit.Classes
         /// </summary>
         public static MagicType getMagicType(int value)
         {
-            if (value >= 0 && value < types.Length && types[value] != null)
+            if (types[value] != null)
                 return types[value];
             else
                 return types[0];

@@ -80,7 +80,7 @@ namespace SF3Edit.Classes
         /// </summary>
         public static Special getSpecial(int value)
         {
-            if (value >= 0 && value < specials.Length && specials[value] != null)
+            if (specials[value] != null)
                 return specials[value];
             else
                 return specials[0];
