@@ -43,8 +43,7 @@ namespace SF3Edit.Classes
             else
             {
                 stream.Close();
-                filename = File;
-                if (importHookData(filename))
+                if (importHookData(File))
                 {
                     currentsave = new Savefile(filename);
                     return 3;
@@ -234,17 +233,16 @@ namespace SF3Edit.Classes
         /// <summary>
         /// The whole file is the raw save, and its size picks the scenario. Size 24360 is shared by
         /// scenarios 3 and 4, which are told apart by the file name prefix. On an unknown size,
-        /// data and filename have already been replaced when false is returned.
+        /// false is returned and the open save's data, filename and scenario are left as they were.
         /// </summary>
         public static bool importHookData(string location)
         {
-            filename = location;
             FileStream stream = new FileStream(location, FileMode.Open);
-            data = new byte[stream.Length];
-            stream.Read(data, 0, (int)stream.Length);
+            byte[] filedata = new byte[stream.Length];
+            stream.Read(filedata, 0, (int)stream.Length);
             stream.Close();
 
-            switch (data.Length)
+            switch (filedata.Length)
             {
                 case 12920:
                     scenario = 1;
@@ -253,13 +251,15 @@ namespace SF3Edit.Classes
                     scenario = 2;
                     break;
                 case 24360:
-                    if (Path.GetFileName(filename).StartsWith("SF3_PREM", StringComparison.Ordinal)) scenario = 4;
+                    if (Path.GetFileName(location).StartsWith("SF3_PREM", StringComparison.Ordinal)) scenario = 4;
                     else scenario = 3;
                     break;
                 default:
                     return false;
             }
 
+            data = filedata;
+            filename = location;
             isHook = true;
             isSatourne = false;
 

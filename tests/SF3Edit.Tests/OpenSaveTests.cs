@@ -31,9 +31,23 @@ namespace SF3Edit.Tests
         [Fact]
         public void FileOfAnotherSizeIsRefused()
         {
-            string path = TestSave.Write(new byte[1000], 1);
-            File.WriteAllBytes(path, new byte[] { 0x54, 1, 2, 3 });
+            string open = TestSave.Write(TestSave.Raw(2), 2);
+            frmMain form = TestSave.Open(open);
+            string before = Path.Combine(Path.GetDirectoryName(open), "before.bin");
+            CurrentFile.exportHookBackup(before);
+
+            byte[] other = new byte[1000];
+            other[0] = 0x54;
+            string path = TestSave.Write(other, 1);
             Assert.Equal(0, CurrentFile.loadFile(path));
+
+            Assert.Equal(open, CurrentFile.filename);
+            Assert.Equal(2, CurrentFile.scenario);
+            form.cmbCharacters.SelectedIndex = 39;
+            Assert.Equal("Member 39", TestSave.Get<TextBox>(form, "txtName").Text);
+            string after = Path.Combine(Path.GetDirectoryName(open), "after.bin");
+            CurrentFile.exportHookBackup(after);
+            Assert.Equal(File.ReadAllBytes(before), File.ReadAllBytes(after));
         }
 
         [Fact]
