@@ -81,6 +81,8 @@ namespace SF3Edit
                 
                 reader.Read();
             }
+            reader.Close();
+            stm.Close();
             // Run the layout once so the first display fits the designer size.
             frmFlags_SizeChanged(this, new EventArgs());
         }

@@ -51,8 +51,15 @@ namespace SF3Edit
 
         private void frmMain_DragEnter(object sender, DragEventArgs e)
         {
-            //allow the user to drag something to the form
-            e.Effect = DragDropEffects.Copy;
+            //allow the user to drag files to the form
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+            }
         }
 
         private void txtName_TextChanged(object sender, EventArgs e)
@@ -283,6 +290,7 @@ namespace SF3Edit
                 try { savefile.ShowDialog(); }
                 catch (Exception) { }
             }
+            fileDialog.Dispose();
         }
 
         private void OpenFolderToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -307,6 +315,7 @@ namespace SF3Edit
                 try { openfile.ShowDialog(); }
                 catch (Exception) { }
             }
+            folderDialog.Dispose();
         }
 
         private void nudTurns_ValueChanged(object sender, EventArgs e)
@@ -488,6 +497,11 @@ namespace SF3Edit
             if (!PauseWrite)
             {
                 character.WeaponLevel1 = (int)nudWeapon1.Value;
+                // The equipped attack holds the weapon-level bonus, so it is written again.
+                character.Attack = character.Attack;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
             }
         }
 
@@ -496,6 +510,11 @@ namespace SF3Edit
             if (!PauseWrite)
             {
                 character.WeaponLevel2 = (int)nudWeapon2.Value;
+                // The equipped attack holds the weapon-level bonus, so it is written again.
+                character.Attack = character.Attack;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
             }
         }
 
@@ -504,6 +523,11 @@ namespace SF3Edit
             if (!PauseWrite)
             {
                 character.WeaponLevel3 = (int)nudWeapon3.Value;
+                // The equipped attack holds the weapon-level bonus, so it is written again.
+                character.Attack = character.Attack;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
             }
         }
 
@@ -512,6 +536,11 @@ namespace SF3Edit
             if (!PauseWrite)
             {
                 character.WeaponLevel4 = (int)nudWeapon4.Value;
+                // The equipped attack holds the weapon-level bonus, so it is written again.
+                character.Attack = character.Attack;
+                PauseWrite = true;
+                loadCharacterStats();
+                PauseWrite = false;
             }
         }
 
@@ -879,7 +908,7 @@ namespace SF3Edit
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog fileDialog = new SaveFileDialog();
-            fileDialog.FileName = Path.GetFileName(CurrentFile.filename);
+            fileDialog.FileName = CurrentFile.currentsave.Savename;
 
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {

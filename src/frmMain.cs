@@ -800,7 +800,9 @@ namespace SF3Edit
 			if (!initialised)
 				return;
 
+			PauseWrite = true;
 			loadCharacterStats();
+			PauseWrite = false;
 		}
 
 

@@ -368,40 +368,34 @@ namespace SF3Edit.Classes
                 Critical -= EquippedWeapon.Critical;
                 Counter -= EquippedWeapon.Counter;
                 // With the preference on, every stat getter and setter works on totals that
-                // include gear. It is switched off for the swap. Each self-assignment below then
-                // reads only the stored base value and writes base plus the new gear into the
-                // equipped byte.
-                if (Preferences.useEquippedStats)
-                {
-                    Preferences.useEquippedStats = false;
-                    // The new weapon must be in place before the reassignments, because the
-                    // setters read EquippedWeapon for the bonuses they add. This includes the
-                    // weapon-level bonus to Attack.
-                    EquippedWeapon = value;
+                // include gear. It is switched off for the swap, whether on or off before. Each
+                // self-assignment below then reads only the stored base value and writes base plus
+                // the new gear into the equipped byte.
+                bool useEquippedStats = Preferences.useEquippedStats;
+                Preferences.useEquippedStats = false;
+                // The new weapon must be in place before the reassignments, because the
+                // setters read EquippedWeapon for the bonuses they add. This includes the
+                // weapon-level bonus to Attack.
+                EquippedWeapon = value;
 
-                    Attack = Attack;
-                    Defense = Defense;
-                    Agility = Agility;
-                    Move = Move;
-                    Luck = Luck;
-                    Fire = Fire;
-                    Ice = Ice;
-                    Spark = Spark;
-                    Wind = Wind;
-                    Dark = Dark;
-                    Light = Light;
-                    Earth = Earth;
-                    HPRegen = HPRegen;
-                    MPRegen = MPRegen;
+                Attack = Attack;
+                Defense = Defense;
+                Agility = Agility;
+                Move = Move;
+                Luck = Luck;
+                Fire = Fire;
+                Ice = Ice;
+                Spark = Spark;
+                Wind = Wind;
+                Dark = Dark;
+                Light = Light;
+                Earth = Earth;
+                HPRegen = HPRegen;
+                MPRegen = MPRegen;
 
-                    // Preferences.useEquippedStats is shared state. It has to be set back here, or
-                    // every later stat read would show base values only.
-                    Preferences.useEquippedStats = true;
-                }
-                else
-                {
-                    EquippedWeapon = value;
-                }
+                // Preferences.useEquippedStats is shared state. It has to be set back to what it
+                // was here, or every later stat read would show base values only.
+                Preferences.useEquippedStats = useEquippedStats;
                 // The new item's value is stored with the 0x4000 broken marker matching this
                 // slot's flag, so a swap keeps the slot broken or unbroken. For example, a broken
                 // slot given item value 0x0012 stores 0x4012.
@@ -432,28 +426,24 @@ namespace SF3Edit.Classes
                 // Weapon setter, and the same temporary switch of the preference.
                 Critical -= EquippedAccessory.Critical;
                 Counter -= EquippedAccessory.Counter;
-                if (Preferences.useEquippedStats)
-                {
-                    Preferences.useEquippedStats = false;
-                    EquippedAccessory = value;
-                    Attack = Attack;
-                    Defense = Defense;
-                    Agility = Agility;
-                    Move = Move;
-                    Luck = Luck;
-                    Fire = Fire;
-                    Ice = Ice;
-                    Spark = Spark;
-                    Wind = Wind;
-                    Dark = Dark;
-                    Light = Light;
-                    Earth = Earth;
-                    Preferences.useEquippedStats = true;
-                }
-                else
-                {
-                    EquippedAccessory = value;
-                }
+                bool useEquippedStats = Preferences.useEquippedStats;
+                Preferences.useEquippedStats = false;
+                EquippedAccessory = value;
+                Attack = Attack;
+                Defense = Defense;
+                Agility = Agility;
+                Move = Move;
+                Luck = Luck;
+                Fire = Fire;
+                Ice = Ice;
+                Spark = Spark;
+                Wind = Wind;
+                Dark = Dark;
+                Light = Light;
+                Earth = Earth;
+                HPRegen = HPRegen;
+                MPRegen = MPRegen;
+                Preferences.useEquippedStats = useEquippedStats;
                 // The broken marker is applied the same way as for the weapon, from the cached
                 // accessory flag.
                 int newEquippedA = EquippedAccessory.Value;

@@ -32,7 +32,7 @@ namespace SF3Edit.Classes
         /// </summary>
         public static int loadFile(string File)
         {
-            FileStream stream = new FileStream(File, FileMode.Open);
+            FileStream stream = new FileStream(File, FileMode.Open, FileAccess.Read);
             int savecheck = stream.ReadByte();
             if (savecheck == 0xff || savecheck == 0x00 || savecheck == 0x61)
             {
@@ -237,7 +237,7 @@ namespace SF3Edit.Classes
         /// </summary>
         public static bool importHookData(string location)
         {
-            FileStream stream = new FileStream(location, FileMode.Open);
+            FileStream stream = new FileStream(location, FileMode.Open, FileAccess.Read);
             byte[] filedata = new byte[stream.Length];
             stream.Read(filedata, 0, (int)stream.Length);
             stream.Close();
@@ -342,14 +342,15 @@ namespace SF3Edit.Classes
             data[location + 3] = (byte)(value % 256);
         }
         /// <summary>
-        /// Text shorter than length is padded with zero bytes up to length.
+        /// Text shorter than length is padded with zero bytes up to length; longer text is cut at
+        /// length bytes.
         /// </summary>
         public static void setString(int location, int length, string value)
         {
             byte[] ChrData = new byte[12];
             Encoding iso8 = Encoding.GetEncoding("shift-jis");
             ChrData = iso8.GetBytes(value);
-            for (int i = 0; i < ChrData.Length; i++)
+            for (int i = 0; i < ChrData.Length && i < length; i++)
                 data[location + i] = ChrData[i];
             if (ChrData.Length < length) for (int i = ChrData.Length; i < length; i++) data[location + i] = 0x00;
             return;
@@ -383,7 +384,7 @@ namespace SF3Edit.Classes
 
         public static float getFloat(int location)
         {
-            byte[] buffer = new byte[] { data[location], data[location + 1], data[location + 2] };
+            byte[] buffer = new byte[] { data[location], data[location + 1], data[location + 2], data[location + 3] };
             return BitConverter.ToSingle(buffer, 0);
         }
 

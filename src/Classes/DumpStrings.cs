@@ -39,7 +39,7 @@ namespace SF3Edit.Classes
                     foreach (ToolStripMenuItem tsmi in ms.Items)
                     {
                         writer.WriteLine(form.Name + "." + c.Name + "." + tsmi.Name + " = \"" + tsmi.Text + "\"");
-                         foreach (ToolStripMenuItem tsmi2 in tsmi.DropDownItems)
+                         foreach (ToolStripItem tsmi2 in tsmi.DropDownItems)
                          {
                              writer.WriteLine(form.Name + "." + c.Name + "." + tsmi.Name + "." + tsmi2.Name + " = \"" + tsmi2.Text + "\"");
                          }

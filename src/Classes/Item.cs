@@ -9,6 +9,7 @@ namespace SF3Edit.Classes {
         private int graphics = 0;
         private int effect = 0;
         private int effectvalue = 0;
+        private int effect2 = 0;
         private int effectvalue2 = 0;
         private int price = 0;
         private int promotion = 0;
@@ -62,6 +63,7 @@ namespace SF3Edit.Classes {
             this.promotion = promotion;
             this.effect = effect;
             this.effectvalue = effectvalue;
+            this.effect2 = effect2;
             this.effectvalue2 = effectvalue2;
             this.equipable2 = equipable2;
             this.graphics = graphics;

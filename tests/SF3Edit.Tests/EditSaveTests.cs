@@ -64,6 +64,7 @@ namespace SF3Edit.Tests
             Assert.Equal(42, TestSave.Get<NumericUpDown>(form, "nudMinutes").Value);
             Assert.Equal(2, TestSave.Get<ComboBox>(form, "cmbDifficulty").SelectedIndex);
             Assert.StartsWith("Weapon Spell: Spell 1 Level 3", TestSave.Get<Label>(form, "lblWeaponSpell").Text);
+            Assert.Equal(14, CurrentFile.getByte(TestSave.RecordStart(2, 0) + 0x85));
         }
 
         [Fact]
@@ -99,16 +100,18 @@ namespace SF3Edit.Tests
         public void StatsAndSpecialsBoxesSetTheirPreferences()
         {
             byte[] data = TestSave.Raw(1);
-            data[TestSave.RecordStart(1, 0) + 0x14] = 20;
+            data[TestSave.RecordStart(1, 0) + 0x14] = 3;
             data[TestSave.RecordStart(1, 0) + 0x2F] = 0x01;
             frmMain form = TestSave.Open(TestSave.Write(data, 1));
             try
             {
-                Assert.Equal(25, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
+                Assert.Equal(8, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
                 TestSave.Get<CheckBox>(form, "chkEquippedStats").Checked = false;
                 TestSave.Get<CheckBox>(form, "chkAutoAssign").Checked = false;
                 Assert.False(Preferences.autoAssignSpecials);
-                Assert.Equal(20, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
+                Assert.Equal(3, TestSave.Get<NumericUpDown>(form, "nudAttack").Value);
+                TestSave.Get<CheckBox>(form, "chkEquippedStats").Checked = true;
+                Assert.Equal(3, CurrentFile.getByte(TestSave.RecordStart(1, 0) + 0x14));
             }
             finally
             {
@@ -156,6 +159,23 @@ namespace SF3Edit.Tests
             member.Weapon = Items.getItem(0);
             Assert.Equal(0, member.Counter);
             Assert.Equal(20, member.Attack);
+
+            member.Accessory = Items.getItem(6);
+            Assert.Equal(2, CurrentFile.getByte(start + 0x8C));
+            Preferences.useEquippedStats = false;
+            try
+            {
+                member.Weapon = Items.getItem(0x10);
+                Assert.Equal(31, CurrentFile.getByte(start + 0x85));
+                member.Accessory = Items.getItem(1);
+                Assert.Equal(36, CurrentFile.getByte(start + 0x85));
+                Assert.Equal(0, CurrentFile.getByte(start + 0x8C));
+                Assert.False(Preferences.useEquippedStats);
+            }
+            finally
+            {
+                Preferences.useEquippedStats = true;
+            }
         }
 
         [Fact]
@@ -163,6 +183,10 @@ namespace SF3Edit.Tests
         {
             TestSave.Open(TestSave.Write(TestSave.Raw(2), 2));
             Character four = Characters.get(4), five = Characters.get(5);
+
+            four.Name = "\uFF21\uFF22\uFF23\uFF24\uFF25\uFF26\uFF27\uFF28\uFF29\uFF2A\uFF2B\uFF2C";
+            Assert.Equal("\uFF21\uFF22\uFF23\uFF24\uFF25\uFF26", four.Name);
+            Assert.Equal(1, CurrentFile.getByte(TestSave.RecordStart(2, 4) + 0x0F));
 
             five.Spell1 = Spells.getSpell(1);
             five.Spell1Level = 9;

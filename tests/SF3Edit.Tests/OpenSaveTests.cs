@@ -56,6 +56,9 @@ namespace SF3Edit.Tests
             frmMain form = new frmMain();
             string path = TestSave.Write(TestSave.Raw(2), 2);
             DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
+            DragEventArgs text = new DragEventArgs(new DataObject(DataFormats.Text, "SF3_SAVE_02"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+            TestSave.Call(form, "frmMain_DragEnter", form, text);
+            Assert.Equal(DragDropEffects.None, text.Effect);
             TestSave.Call(form, "frmMain_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
             Assert.True(form.initialised);
             Assert.Equal(40, form.cmbCharacters.Items.Count);
