@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using SF3Edit;
 using SF3Edit.Classes;
 
 namespace SF3Edit
