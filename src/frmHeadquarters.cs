@@ -97,7 +97,7 @@ namespace SF3Edit {
                         quantities[j].Maximum = 255;
                         quantities[j].Value = CurrentFile.getByte(getConsumableLocation(i));
                     } else {
-                        temp = (byte)(CurrentFile.getByte(start + (int)Math.Floor((decimal)i.Value / 2)));
+                        temp = (byte)(CurrentFile.getByte(start + i.Value / 2));
                         quantities[j].Maximum = 15;
                         if (i.Value % 2 == 0) {
                             quantities[j].Value = temp >> 4;
@@ -127,7 +127,7 @@ namespace SF3Edit {
                         value = i.Value;
                         if (Items.isConsumable(i)) CurrentFile.setByte(getConsumableLocation(i), (byte)quantities[j].Value);
                         else {
-                            int loc = start + (int)Math.Floor((decimal)i.Value / 2);
+                            int loc = start + i.Value / 2;
                             int temp = CurrentFile.getByte(loc);
                             int left = temp >> 4;
                             int right = temp % 0x10;

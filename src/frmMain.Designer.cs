@@ -488,7 +488,7 @@ namespace SF3Edit
             this.chkEquippedStats.Name = "chkEquippedStats";
             this.chkEquippedStats.Text = "Show stats with equipment";
             this.chkEquippedStats.TabIndex = 2;
-            this.chkEquippedStats.CheckedChanged += new System.EventHandler(this.chkEquipedStats_CheckedChanged);
+            this.chkEquippedStats.CheckedChanged += new System.EventHandler(this.chkEquippedStats_CheckedChanged);
             // 
             // chkAutoAssign
             // 

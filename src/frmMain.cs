@@ -794,7 +794,7 @@ namespace SF3Edit
 			}
 		}
 
-		private void chkEquipedStats_CheckedChanged(object sender, System.EventArgs e)
+		private void chkEquippedStats_CheckedChanged(object sender, System.EventArgs e)
 		{
 			Preferences.useEquippedStats = chkEquippedStats.Checked;
 			if (!initialised)

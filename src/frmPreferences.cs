@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms;
-using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
 using SF3Edit.Classes;
 

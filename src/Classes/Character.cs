@@ -195,26 +195,26 @@ namespace SF3Edit.Classes
             // There is one entry per possible member index, so Index and the Index of any
             // character passed to Friendship must be below 60.
             FriendshipLocations = new int[60];
-            // bar equals Index*(Index-1)/2. That is where this member's row starts in a triangular
-            // table where each pair of members shares one byte. The pair (a, b) with a < b sits at
-            // FRIENDSHIP_START + b*(b-1)/2 + a. For Index 3, bar is 6 - 3 = 3, so members 0, 1 and
-            // 2 map to offsets 3, 4 and 5.
-            int bar = (Index * (Index + 1)) / 2 - Index;
+            // rowStart equals Index*(Index-1)/2. That is where this member's row starts in a
+            // triangular table where each pair of members shares one byte. The pair (a, b) with
+            // a < b sits at FRIENDSHIP_START + b*(b-1)/2 + a. For Index 3, rowStart is 6 - 3 = 3,
+            // so members 0, 1 and 2 map to offsets 3, 4 and 5.
+            int rowStart = (Index * (Index + 1)) / 2 - Index;
             int i;
             // This loop covers members with a lower index than this one. Here this member is the
             // larger index of the pair, so those members sit in consecutive bytes of this member's
             // row.
             for (i = 0; i < Index; i++)
             {
-                FriendshipLocations[i] = FRIENDSHIP_START + bar + i;
+                FriendshipLocations[i] = FRIENDSHIP_START + rowStart + i;
             }
             // This skips i == Index, so the entry for this member itself is never assigned and
             // keeps the array default of 0.
             i++;
             // This loop covers members with a higher index. Each of their rows holds this member
             // at column Index. For Index 3 and i = 4 the offset is 3*4/2 + 3 = 9. Member 4's first
-            // loop gives the same byte for member 3 (bar 6 plus i 3), so both sides of a pair read
-            // and write one byte.
+            // loop gives the same byte for member 3 (rowStart 6 plus i 3), so both sides of a pair
+            // read and write one byte.
             for (; i < 60; i++)
             {
                 FriendshipLocations[i] = FRIENDSHIP_START + ((i - 1) * i) / 2 + Index;
@@ -335,7 +335,7 @@ namespace SF3Edit.Classes
         public int Exp
         {
             // Experience is a single byte at 0x95, so the setter keeps only the low 8 bits.
-            get { return CurrentFile.getByte(ExperienceLocation); ; }
+            get { return CurrentFile.getByte(ExperienceLocation); }
             set { CurrentFile.setByte(ExperienceLocation, (byte)value); }
         }
 
@@ -408,7 +408,7 @@ namespace SF3Edit.Classes
                 {
                     newEquippedW -= 0x4000;
                 }
-                CurrentFile.setWord(EquippedWeaponLocation, (int)newEquippedW);
+                CurrentFile.setWord(EquippedWeaponLocation, newEquippedW);
                 // Equipping a weapon also overwrites the extra special attack byte with the new
                 // weapon's special attack.
                 ExtraSpecialAttack = value.SpecialAttack;
@@ -457,7 +457,7 @@ namespace SF3Edit.Classes
                 }
                 Critical += EquippedAccessory.Critical;
                 Counter += EquippedAccessory.Counter;
-                CurrentFile.setWord(EquippedAccessoryLocation, (int)newEquippedA);
+                CurrentFile.setWord(EquippedAccessoryLocation, newEquippedA);
             }
         }
 
@@ -701,7 +701,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot1Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot1Location, newTemp);
             }
         }
 
@@ -719,7 +719,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot2Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot2Location, newTemp);
             }
         }
 
@@ -737,7 +737,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot3Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot3Location, newTemp);
             }
         }
 
@@ -755,7 +755,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot4Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot4Location, newTemp);
             }
         }
 
@@ -763,7 +763,7 @@ namespace SF3Edit.Classes
 
         #region Weapons
 
-        #region WeaponTyppe
+        #region WeaponType
 
         public WeaponType WeaponType1
         {
@@ -906,7 +906,7 @@ namespace SF3Edit.Classes
             // HP values are two-byte words and MP values single bytes. MaxHP fills 0x10-0x11 and
             // MaxMP is at 0x12.
             get { return CurrentFile.getWord(MaxHPLocation); }
-            set { CurrentFile.setWord(MaxHPLocation, (int)value); }
+            set { CurrentFile.setWord(MaxHPLocation, value); }
         }
 
         public int CurrentHP
@@ -1289,7 +1289,7 @@ namespace SF3Edit.Classes
             get { return CurrentFile.getWord(KillsLocation); }
             set
             {
-                CurrentFile.setWord(KillsLocation, (int)value);
+                CurrentFile.setWord(KillsLocation, value);
             }
         }
 
@@ -1320,7 +1320,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(EquippedWeaponLocation, (int)newTemp);
+                CurrentFile.setWord(EquippedWeaponLocation, newTemp);
                 EquippedWeaponIsBroken = value;
             }
         }
@@ -1339,7 +1339,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(EquippedAccessoryLocation, (int)newTemp);
+                CurrentFile.setWord(EquippedAccessoryLocation, newTemp);
                 EquippedAccessoryIsBroken = value;
             }
         }
@@ -1358,7 +1358,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot1Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot1Location, newTemp);
                 ItemSlot1IsBroken = value;
             }
         }
@@ -1377,7 +1377,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot2Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot2Location, newTemp);
                 ItemSlot2IsBroken = value;
             }
         }
@@ -1396,7 +1396,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot3Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot3Location, newTemp);
                 ItemSlot3IsBroken = value;
             }
         }
@@ -1415,7 +1415,7 @@ namespace SF3Edit.Classes
                 {
                     newTemp -= 0x4000;
                 }
-                CurrentFile.setWord(ItemSlot4Location, (int)newTemp);
+                CurrentFile.setWord(ItemSlot4Location, newTemp);
                 ItemSlot4IsBroken = value;
             }
         }

@@ -62,7 +62,7 @@ namespace SF3Edit.Classes
             if (save.isHook)
                 return importHookData(save.Filename);
 
-            FileStream stream = new FileStream(save.Filename, FileMode.Open, System.IO.FileAccess.Read);
+            FileStream stream = new FileStream(save.Filename, FileMode.Open, FileAccess.Read);
             int blocksize = save.isInternal ? 128 : 1024;
             scenario = save.Scenario;
             isHook = false;
@@ -142,7 +142,7 @@ namespace SF3Edit.Classes
 
             byte[] exportdata;
 
-            byte[] paddingdata = new byte[8] { padding, (byte)0x00, padding, (byte)0x00, padding, (byte)0x00, padding, (byte)0x00 };
+            byte[] paddingdata = new byte[8] { padding, 0x00, padding, 0x00, padding, 0x00, padding, 0x00 };
 
             bool isInternal = (blocksize == 128);
 
@@ -160,19 +160,19 @@ namespace SF3Edit.Classes
 
             MemoryStream memstream = new MemoryStream(exportdata, true);
 
-            Encoding iso = Encoding.GetEncoding("shift-jis");
+            Encoding shiftJis = Encoding.GetEncoding("shift-jis");
 
             //Write the initial block
-            memstream.Write(new byte[8] { padding, (byte)0x80, padding, (byte)0x00, padding, (byte)0x00, padding, (byte)0x00 }, 0, 8);
+            memstream.Write(new byte[8] { padding, 0x80, padding, 0x00, padding, 0x00, padding, 0x00 }, 0, 8);
 
             //Write savename to that
-            byte[] name = iso.GetBytes(savename);
+            byte[] name = shiftJis.GetBytes(savename);
             for (int i = 0; i < name.Length; i++)
             {
                 memstream.WriteByte(padding);
                 memstream.WriteByte(name[i]);
             }
-            memstream.WriteByte(padding); memstream.WriteByte((byte)0x00);
+            memstream.WriteByte(padding); memstream.WriteByte(0x00);
             for (int i = 0; i < 10; i++)
             {
                 memstream.WriteByte(padding);
@@ -200,9 +200,9 @@ namespace SF3Edit.Classes
                 memstream.WriteByte((byte)(blockloc % 256));
             }
             memstream.WriteByte(padding);
-            memstream.WriteByte((byte)0x00);
+            memstream.WriteByte(0x00);
             memstream.WriteByte(padding);
-            memstream.WriteByte((byte)0x00);
+            memstream.WriteByte(0x00);
 
             // The buffer has a fixed size, so a write past it throws. The catch keeps what was
             // already written and returns the buffer.
@@ -220,7 +220,7 @@ namespace SF3Edit.Classes
                 while (memstream.Position < memstream.Length)
                 {
                     memstream.WriteByte(padding);
-                    memstream.WriteByte((byte)0x00);
+                    memstream.WriteByte(0x00);
                 }
             }
             catch (Exception)
@@ -321,8 +321,8 @@ namespace SF3Edit.Classes
                     ret[i] = data[location + i];
             }
 
-            Encoding iso = Encoding.GetEncoding("shift-jis");
-            return iso.GetString(ret);
+            Encoding shiftJis = Encoding.GetEncoding("shift-jis");
+            return shiftJis.GetString(ret);
         }
 
         public static void setByte(int location, byte value)
@@ -347,13 +347,11 @@ namespace SF3Edit.Classes
         /// </summary>
         public static void setString(int location, int length, string value)
         {
-            byte[] ChrData = new byte[12];
-            Encoding iso8 = Encoding.GetEncoding("shift-jis");
-            ChrData = iso8.GetBytes(value);
+            Encoding shiftJis = Encoding.GetEncoding("shift-jis");
+            byte[] ChrData = shiftJis.GetBytes(value);
             for (int i = 0; i < ChrData.Length && i < length; i++)
                 data[location + i] = ChrData[i];
             if (ChrData.Length < length) for (int i = ChrData.Length; i < length; i++) data[location + i] = 0x00;
-            return;
         }
 
         /// <summary>

@@ -14,10 +14,10 @@ namespace SF3Edit.Classes
         public static int[] getTime()
         {
             // Stored at offset 32 as four big-endian bytes.
-            int seconds = CurrentFile.getDouble(32);
-            int second = (seconds / SECOND) % SECOND;
-            int minute = (seconds / MINUTE) % SECOND;
-            int hour = (seconds / HOUR);
+            int ticks = CurrentFile.getDouble(32);
+            int second = (ticks / SECOND) % SECOND;
+            int minute = (ticks / MINUTE) % SECOND;
+            int hour = (ticks / HOUR);
 
             return new int[] { hour, minute, second };
         }

@@ -43,12 +43,12 @@ namespace SF3Edit.Classes.Files
 
             byte[] TempBytes;
             byte TempByte;
-            int i, n, j, x, y;
+            int i, n, j, x;
             int[] TempChars;
 
             // The file's byte length alone picks the scenario. Any other length leaves Scenario at
             // 0, and GameTimer, Location and Characters at their defaults, with Characters null.
-            switch ((int)this.BlocksTotal)
+            switch (this.BlocksTotal)
             {
                 case 12920:
                     this.Scenario = 1;
@@ -123,7 +123,7 @@ namespace SF3Edit.Classes.Files
                 this.GameTimer = TempBytes[3] + TempBytes[2] * 0x100 + TempBytes[1] * 0x10000 + TempBytes[0] * 0x1000000;
 
                 this.stream.Seek(0x2d, SeekOrigin.Begin);
-                this.Location = (int)this.stream.ReadByte();
+                this.Location = this.stream.ReadByte();
 
                 int CurrentScenario = 0;
                 int maxCharCount = 0;
@@ -142,7 +142,7 @@ namespace SF3Edit.Classes.Files
                         // Only scenario 3 takes its scenario number from the file, at 0x11d. The
                         // others use a fixed value.
                         this.stream.Seek(0x11d, SeekOrigin.Begin);
-                        CurrentScenario = (int)this.stream.ReadByte();
+                        CurrentScenario = this.stream.ReadByte();
                         break;
                     default:
                         maxCharCount = 60;
@@ -165,7 +165,7 @@ namespace SF3Edit.Classes.Files
                     // Two characters share each byte. Even x uses the low nibble and odd x the
                     // high one. For example, byte 0x21 gives character 0 the value 1 and character
                     // 1 the value 2.
-                    int ThisScenario = ((x % 2 == 1) ? (int)TempByte >> 4 : (int)TempByte % 0x10);
+                    int ThisScenario = ((x % 2 == 1) ? TempByte >> 4 : TempByte % 0x10);
                     // Only characters whose nibble equals CurrentScenario are kept, stored by
                     // their index x. The array is rebuilt one longer for each match.
                     if (ThisScenario == CurrentScenario)
@@ -189,7 +189,7 @@ namespace SF3Edit.Classes.Files
             this.Block = block;
             this.BlocksTotal = totalblocks;
             // A block size of exactly 128 marks the save as internal.
-            this.isInternal = (blocksize == 128) ? true : false;
+            this.isInternal = (blocksize == 128);
             this.isHook = false;
 
             this.Characters = characters;
@@ -208,7 +208,7 @@ namespace SF3Edit.Classes.Files
             this.Filename = filename;
             this.Block = block;
             this.BlocksTotal = totalblocks;
-            this.isInternal = (blocksize == 128) ? true : false;
+            this.isInternal = (blocksize == 128);
             this.isHook = false;
             this.isSatourne = satourne;
             this.isSF3File = false;
