@@ -165,41 +165,41 @@ namespace SF3Edit
             // Setting Value raises each control's ValueChanged event. A value outside a control's
             // Minimum..Maximum throws ArgumentOutOfRangeException. The same applies to the other
             // quick friendship levels.
-            foreach (NumericUpDown nudStat in friendshipvalues)
+            foreach (NumericUpDown nudFriendship in friendshipvalues)
             {
-                nudStat.Value = 0;
+                nudFriendship.Value = 0;
             }
         }
 
         private void tmiQuickPartner_Click(object sender, EventArgs e)
         {
-            foreach (NumericUpDown nudStat in friendshipvalues)
+            foreach (NumericUpDown nudFriendship in friendshipvalues)
             {
-                nudStat.Value = 10;
+                nudFriendship.Value = 10;
             }
         }
 
         private void tmiQuickFriend_Click(object sender, EventArgs e)
         {
-            foreach (NumericUpDown nudStat in friendshipvalues)
+            foreach (NumericUpDown nudFriendship in friendshipvalues)
             {
-                nudStat.Value = 20;
+                nudFriendship.Value = 20;
             }
         }
 
         private void tmiQuickTrusted_Click(object sender, EventArgs e)
         {
-            foreach (NumericUpDown nudStat in friendshipvalues)
+            foreach (NumericUpDown nudFriendship in friendshipvalues)
             {
-                nudStat.Value = 30;
+                nudFriendship.Value = 30;
             }
         }
 
         private void tmiQuickSoulMate_Click(object sender, EventArgs e)
         {
-            foreach (NumericUpDown nudStat in friendshipvalues)
+            foreach (NumericUpDown nudFriendship in friendshipvalues)
             {
-                nudStat.Value = 45;
+                nudFriendship.Value = 45;
             }
         }
 
@@ -862,7 +862,7 @@ namespace SF3Edit
                 return;
             Special special = (Special)((ComboBox)sender).SelectedItem;
             int number = (sender == cmbSpecial1 ? 1 : (sender == cmbSpecial2 ? 2 : 3));
-            switch (CurrentWeapon * 10 + number)
+            switch (CurrentWeaponSlot * 10 + number)
             {
                 case 11: character.Weapon1Special1 = special; break;
                 case 12: character.Weapon1Special2 = special; break;

@@ -11,7 +11,7 @@ namespace SF3Edit
 	public partial class frmMain : System.Windows.Forms.Form
 	{
 		private ToolTip popup = new ToolTip();
-		private int CurrentWeapon = 1;
+		private int CurrentWeaponSlot = 1;
 		private ToolTip itemtooltip = new ToolTip();
 
         private ToolTip tooltip = new ToolTip();
@@ -765,7 +765,7 @@ namespace SF3Edit
 
 		private void loadCharacterSpecials(int weaponslot)
 		{
-			CurrentWeapon = weaponslot;
+			CurrentWeaponSlot = weaponslot;
 			switch (weaponslot)
 			{
 				case 1:
